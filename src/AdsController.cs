@@ -29,6 +29,7 @@ public class AdsController : MonoBehaviour {
     private void OnInterstisialsLoaded()
     {
         IsInterstisialsAdReady = true;
+        NoAd = false;
     }
 
     private void OnInterstisialsOpen()
@@ -36,10 +37,6 @@ public class AdsController : MonoBehaviour {
         IsInterstisialsAdReady = false;
     }
 
-    /// <summary>
-    /// NoAd is never cleared here, so after one load failure the NotReady indicator stays on even
-    /// if a later load succeeds.
-    /// </summary>
     private void OnAdFailedToLoading()
     {
         NoAd = true;
